@@ -1,0 +1,87 @@
+[System.Serializable]
+public class ReklamKodu : UnityEngine.MonoBehaviour
+{
+    public string error;
+    private object url;
+    private object url2;
+    private bool connection;
+    public UnityEngine.Vector2 scrollPosition;
+    private UnityEngine.Texture lbl_web;
+    private string lbl_url;
+    public UnityEngine.Texture notificationTexture;
+    public int reklam;
+
+    public virtual System.Collections.IEnumerator Start()
+    {
+        UnityEngine.WWW www5 = new UnityEngine.WWW("http://ads.example/reklam.png");
+        reklam = 1;
+        this.url = "http://ads.example/reklam.png";
+        object url4 = this.url;
+        if (!(url4 is string))
+        {
+            url4 = Boo.Lang.Runtime.RuntimeServices.Coerce(url4, typeof(string));
+        }
+        www5 = new UnityEngine.WWW((string) url4);
+        // Start runs as a coroutine, so the frames before this request completes still run OnGUI
+        // with connection true.
+        yield return www5;
+        this.lbl_web = www5.texture;
+        if (!(null == www5.error))
+        {
+            UnityEngine.Debug.Log(www5.error);
+        }
+        // The flag is inverted: true means the download failed, false means the texture is usable
+        // and the button is drawn.
+        this.connection = true;
+        if (null == www5.error)
+        {
+            this.connection = false;
+        }
+    }
+
+    public virtual void OnGUI()
+    {
+        bool connection2 = true;
+        if (this.connection == connection2)
+        {
+            UnityEngine.Debug.Log("Internet Yok");
+        }
+        if (!this.connection)
+        {
+            UnityEngine.Debug.Log("Reklam 1");
+            // A clear background leaves only the banner texture visible on the button.
+            UnityEngine.GUI.backgroundColor = UnityEngine.Color.clear;
+            if (UnityEngine.GUI.Button(this.ResizeGUI(new UnityEngine.Rect(210f, 405f, 450f, 80f)), this.lbl_web))
+            {
+                UnityEngine.Debug.Log(Boo.Lang.Runtime.RuntimeServices.op_Addition("233 Nolu Reklama Gider", this.lbl_url));
+                UnityEngine.Application.OpenURL("http://www.ads.example/redirect.php");
+            }
+        }
+    }
+
+    /// <summary>
+    /// Maps a rect laid out for an 854x480 reference screen to the current screen. For example, x
+    /// 210 on a 1708-wide screen gives 420.
+    /// </summary>
+    public virtual UnityEngine.Rect ResizeGUI(UnityEngine.Rect _rect)
+    {
+        float FactorX = _rect.width / 854f;
+        float NewWidth = FactorX * UnityEngine.Screen.width;
+        float FactorY = _rect.height / 480f;
+        float NewHeight = FactorY * UnityEngine.Screen.height;
+        float NewX = (_rect.x / 854f * UnityEngine.Screen.width);
+        float NewY = (_rect.y / 480f * UnityEngine.Screen.height);
+        return new UnityEngine.Rect(NewX, NewY, NewWidth, NewHeight);
+    }
+
+    public ReklamKodu()
+    {
+        // Starting true means OnGUI logs "Internet Yok" and hides the button until Start's
+        // download finishes without error.
+        this.connection = true;
+    }
+
+    public virtual void Main()
+    {
+    }
+}
