@@ -13,27 +13,22 @@ public class ReklamKodu : UnityEngine.MonoBehaviour
 
     public virtual System.Collections.IEnumerator Start()
     {
-        UnityEngine.WWW www5 = new UnityEngine.WWW("http://ads.example/reklam.png");
+        UnityEngine.WWW www = new UnityEngine.WWW("http://ads.example/reklam.png");
         reklam = 1;
         this.url = "http://ads.example/reklam.png";
-        object url4 = this.url;
-        if (!(url4 is string))
-        {
-            url4 = Boo.Lang.Runtime.RuntimeServices.Coerce(url4, typeof(string));
-        }
-        www5 = new UnityEngine.WWW((string) url4);
+        www = new UnityEngine.WWW((string) this.url);
         // Start runs as a coroutine, so the frames before this request completes still run OnGUI
         // with connection true.
-        yield return www5;
-        this.lbl_web = www5.texture;
-        if (!(null == www5.error))
+        yield return www;
+        this.lbl_web = www.texture;
+        if (!(null == www.error))
         {
-            UnityEngine.Debug.Log(www5.error);
+            UnityEngine.Debug.Log(www.error);
         }
         // The flag is inverted: true means the download failed, false means the texture is usable
         // and the button is drawn.
         this.connection = true;
-        if (null == www5.error)
+        if (null == www.error)
         {
             this.connection = false;
         }

@@ -3,11 +3,6 @@ namespace Boo.Lang.Runtime;
 
 public static class RuntimeServices
 {
-    public static object Coerce(object value, System.Type toType)
-    {
-        return value == null || toType.IsInstanceOfType(value) ? value : System.Convert.ChangeType(value, toType);
-    }
-
     public static string op_Addition(string lhs, string rhs)
     {
         return lhs + rhs;
