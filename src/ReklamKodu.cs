@@ -36,8 +36,7 @@ public class ReklamKodu : UnityEngine.MonoBehaviour
 
     public virtual void OnGUI()
     {
-        bool connection2 = true;
-        if (this.connection == connection2)
+        if (this.connection)
         {
             UnityEngine.Debug.Log("Internet Yok");
         }
