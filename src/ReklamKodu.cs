@@ -4,7 +4,7 @@ public class ReklamKodu : UnityEngine.MonoBehaviour
     public string error;
     private object url;
     private object url2;
-    private bool connection;
+    private bool noConnection;
     public UnityEngine.Vector2 scrollPosition;
     private UnityEngine.Texture lbl_web;
     private string lbl_url;
@@ -18,29 +18,29 @@ public class ReklamKodu : UnityEngine.MonoBehaviour
         this.url = "http://ads.example/reklam.png";
         www = new UnityEngine.WWW((string) this.url);
         // Start runs as a coroutine, so the frames before this request completes still run OnGUI
-        // with connection true.
+        // with noConnection true.
         yield return www;
         this.lbl_web = www.texture;
         if (!(null == www.error))
         {
             UnityEngine.Debug.Log(www.error);
         }
-        // The flag is inverted: true means the download failed, false means the texture is usable
+        // True means the download failed, false means the texture is usable
         // and the button is drawn.
-        this.connection = true;
+        this.noConnection = true;
         if (null == www.error)
         {
-            this.connection = false;
+            this.noConnection = false;
         }
     }
 
     public virtual void OnGUI()
     {
-        if (this.connection)
+        if (this.noConnection)
         {
             UnityEngine.Debug.Log("Internet Yok");
         }
-        if (!this.connection)
+        if (!this.noConnection)
         {
             UnityEngine.Debug.Log("Reklam 1");
             // A clear background leaves only the banner texture visible on the button.
@@ -72,7 +72,7 @@ public class ReklamKodu : UnityEngine.MonoBehaviour
     {
         // Starting true means OnGUI logs "Internet Yok" and hides the button until Start's
         // download finishes without error.
-        this.connection = true;
+        this.noConnection = true;
     }
 
     public virtual void Main()
